@@ -1,0 +1,4 @@
+/// <summary>
+/// Callback type with no arguments for SDK events.
+/// </summary>
+public delegate void SDKCallBack();

@@ -1,0 +1,28 @@
+using UnityEngine;
+
+public class UIHealthGame : MonoBehaviour
+{
+    public UIHealthGame()
+    {
+    }
+
+    private void Start()
+    {
+        // The flag is static, so the notice hides and shows a native ad only on the first launch
+        // per process.
+        if (UIHealthGame.IsFristOpen)
+        {
+            base.Invoke("Hide", 3f);
+            UIHealthGame.IsFristOpen = false;
+        }
+    }
+
+    private void Hide()
+    {
+        base.gameObject.SetActive(false);
+        // Native ad slot 1 follows the notice.
+        SDKManager.GetInstance().Native(1);
+    }
+
+    public static bool IsFristOpen = true;
+}
