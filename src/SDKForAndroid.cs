@@ -43,7 +43,7 @@ public class SDKForAndroid : ISDK
             // The index is passed through unchanged to the Java side.
             this.ao.Call("showNativeAd", index);
         }
-        catch (Exception Exception)
+        catch (Exception)
         {
         }
     }
@@ -54,7 +54,7 @@ public class SDKForAndroid : ISDK
         {
             this.ao.Call("doPay", new object[0]);
         }
-        catch (Exception Exception)
+        catch (Exception)
         {
         }
     }
@@ -66,7 +66,7 @@ public class SDKForAndroid : ISDK
         {
             this.ao.Call("showVideoAd", new object[0]);
         }
-        catch (Exception Exception)
+        catch (Exception)
         {
         }
     }
