@@ -19,7 +19,7 @@ public class SDKForAndroid : ISDK
         // never interrupts the game.
         try
         {
-            this.ao.Call("exitGame", new object[0]);
+            this.ao.Call("exitGame");
         }
         catch (Exception)
         {
@@ -30,7 +30,7 @@ public class SDKForAndroid : ISDK
     {
         try
         {
-            this.ao.Call("showInterAd", new object[0]);
+            this.ao.Call("showInterAd");
         }
         catch (Exception)
         {
@@ -52,7 +52,7 @@ public class SDKForAndroid : ISDK
     {
         try
         {
-            this.ao.Call("doPay", new object[0]);
+            this.ao.Call("doPay");
         }
         catch (Exception)
         {
@@ -64,7 +64,7 @@ public class SDKForAndroid : ISDK
     {
         try
         {
-            this.ao.Call("showVideoAd", new object[0]);
+            this.ao.Call("showVideoAd");
         }
         catch (Exception)
         {
