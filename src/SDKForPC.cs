@@ -2,10 +2,6 @@ using UnityEngine;
 
 public class SDKForPC : ISDK
 {
-    public SDKForPC()
-    {
-    }
-
     public void ExitGame()
     {
         Debug.Log("ExitGame--->PC平台无法调用");

@@ -2,10 +2,6 @@ using UnityEngine;
 
 public class UIHealthGame : MonoBehaviour
 {
-    public UIHealthGame()
-    {
-    }
-
     private void Start()
     {
         // The flag is static, so the notice hides and shows a native ad only on the first launch
